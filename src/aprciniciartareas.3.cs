@@ -769,6 +769,49 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      /// <summary>
+      /// Ends the procedure. A procedure that made its own context closes its connections; a
+      /// caller's context is left open for the caller.
+      /// </summary>
+      protected void cleanup( )
+      {
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+      }
+
+   }
+
+   /// <summary>
+   /// The statements behind the 102 slots of executePrivate: for each of the 34 entries, a select
+   /// of its row by TareaId, an update of that row and an insert of it.
+   /// </summary>
+   public class aprciniciartareas__default : IDataStoreHelper
+   {
+      /// <summary>The ids the selects look for, in slot order.</summary>
+      static readonly short[] TareaIds = {1, 2, 3, 4, 5, 6, 7, 8, 24, 26, 23, 30, 31, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 25, 29, 27, 32, 28, 33, 34};
+      /// <summary>
+      /// Which columns travel with a null flag: Objeto, Modo, MenuLink and PadreId. The select and
+      /// the insert take TareaId first, the update last, as its key.
+      /// </summary>
+      static readonly bool[] IdFirst = {false, false, false, true, true, false, true, false, true};
+      static readonly bool[] IdLast = {false, false, true, true, false, true, false, true, false};
+      const string Select = "SELECT TareaId, TareaNombre, TareaDescripcion, TareaObjeto, TareaModo, TareaMenu, TareaMenuLink, TareaPosicion, TareaPadreId FROM Tareas WHERE TareaId = $1";
+      const string Update = "UPDATE Tareas SET TareaNombre = $1, TareaDescripcion = $2, TareaObjeto = $3, TareaModo = $4, TareaMenu = $5, TareaMenuLink = $6, TareaPosicion = $7, TareaPadreId = $8 WHERE TareaId = $9";
+      const string Insert = "INSERT INTO Tareas (TareaId, TareaNombre, TareaDescripcion, TareaObjeto, TareaModo, TareaMenu, TareaMenuLink, TareaPosicion, TareaPadreId) VALUES ($1, $2, $3, $4, $5, $6, $7, $8, $9)";
+
+      public Cursor[] getCursors( )
+      {
+         Cursor[] cursors = new Cursor[3 * TareaIds.Length];
+         for ( int i = 0 ; i < TareaIds.Length ; i++ )
+         {
+            cursors[3 * i] = new Cursor(Select, IdFirst, TareaIds[i]);
+            cursors[3 * i + 1] = new Cursor(Update, IdLast);
+            cursors[3 * i + 2] = new Cursor(Insert, IdFirst);
+         }
+         return cursors;
+      }
    }
 
 }
