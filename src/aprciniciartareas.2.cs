@@ -828,7 +828,7 @@ namespace GeneXus.Programs {
 				// Inserted with id 26.
 				A464TareaNombre = "Ver comprobantes Externos DGI";
 				A462TareaDescripcion = "Ver comprobantes Externos DGI";
-				A465TareaObjeto = "wwCFERecibidos.aspx";
+				A465TareaObjeto = "WWCFERecibidos.aspx";
 				n465TareaObjeto = false;
 				A466TareaModo = "";
 				n466TareaModo = false;
@@ -989,7 +989,7 @@ namespace GeneXus.Programs {
 				A470TareaMenuLink = "";
 				n470TareaMenuLink = false;
 				n470TareaMenuLink = true;
-				A469TareaPosicion = 0;
+				A469TareaPosicion = 1;
 				A468TareaPadreId = 2;
 				n468TareaPadreId = false;
 				/* Using cursor P007Q37 */
@@ -1066,7 +1066,7 @@ namespace GeneXus.Programs {
 				A470TareaMenuLink = "";
 				n470TareaMenuLink = false;
 				n470TareaMenuLink = true;
-				A469TareaPosicion = 0;
+				A469TareaPosicion = 1;
 				A468TareaPadreId = 2;
 				n468TareaPadreId = false;
 				/* Using cursor P007Q40 */

@@ -31,6 +31,8 @@ public class AprciniciartareasTests
    // The whole row as PostgreSQL writes it: a NULL column is empty, an empty string is "".
    static object Row( int id ) => Query("SELECT t::text FROM Tareas t WHERE TareaId = " + id);
 
+   static object Table( ) => Query("SELECT string_agg(t::text, ';' ORDER BY TareaId) FROM Tareas t");
+
    static long Count( ) => (long)Query("SELECT count(*) FROM Tareas");
 
    static GxContext LoadedContext( string config )
@@ -59,11 +61,14 @@ public class AprciniciartareasTests
       Assert.Equal("(10,\"Importar CAE\",\"Importar CAE\",wwarchivoscae.aspx,\"\",t,\"\",2,3)", Row(10));
       Assert.Equal("(28,\"Pagina Principal\",\"Pagina Principal\",PaginaPrincipal.aspx,\"\",f,\"\",0,0)", Row(28));
       Assert.Equal("(34,CambiarContraseña,\"Cambiar Contraseña\",CambiarContrasena.aspx,\"\",f,\"\",0,0)", Row(34));
+      object seeded = Table();
 
       Query("UPDATE Tareas SET TareaNombre = 'edited', TareaObjeto = NULL, TareaMenu = false, TareaPadreId = NULL WHERE TareaId = 10");
       Assert.Equal(0, aprciniciartareas.Main(new[] { "\\config:" + TestConfig }));
       Assert.Equal(34, Count());
       Assert.Equal("(10,\"Importar CAE\",\"Importar CAE\",wwarchivoscae.aspx,\"\",t,\"\",2,3)", Row(10));
+      // A second run writes every row as the first one inserted it.
+      Assert.Equal(seeded, Table());
    }
 
    [Fact]
