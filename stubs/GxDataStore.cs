@@ -1,6 +1,4 @@
 // Stand-in for the GeneXus .NET runtime, which no registry serves: data stores, backed by Npgsql.
-using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using GeneXus.Application;
@@ -35,14 +33,11 @@ namespace GeneXus.Data
       }
    }
 
-   /// <summary>Records when each table was last written.</summary>
    public class SmartCacheProvider
    {
-      readonly Dictionary<string, DateTime> updated = new Dictionary<string, DateTime>();
-
+      /// <summary>Marks a table's cached query results stale; the stand-in caches none, so there are none to mark.</summary>
       public void SetUpdated( string table )
       {
-         updated[table] = DateTime.UtcNow;
       }
    }
 
