@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(2) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(5) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(8) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -376,7 +376,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(11) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -460,7 +460,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(14) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -541,7 +541,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(17) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -616,7 +616,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(20) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -691,7 +691,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(23) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -769,7 +769,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(26) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -845,7 +845,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(29) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -922,7 +922,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(32) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -999,7 +999,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(35) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1076,7 +1076,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(38) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1150,7 +1150,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(41) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1224,7 +1224,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(44) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1298,7 +1298,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(47) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1372,7 +1372,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(50) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1446,7 +1446,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(53) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1521,7 +1521,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(56) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1595,7 +1595,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(59) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1670,7 +1670,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(62) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1745,7 +1745,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(65) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1819,7 +1819,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(68) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1893,7 +1893,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(71) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -1967,7 +1967,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(74) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2042,7 +2042,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(77) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2116,7 +2116,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(80) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2190,7 +2190,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(83) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2264,7 +2264,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(86) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2338,7 +2338,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(89) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2412,7 +2412,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(92) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2488,7 +2488,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(95) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2563,7 +2563,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(98) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
@@ -2638,7 +2638,7 @@ namespace GeneXus.Programs {
 				if ( (pr_default.getStatus(101) == 1) )
 				{
 					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
 				}
 				else
 				{
