@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            var es = new System.Collections.ArrayList();
+            var otherArgs = new System.Collections.ArrayList();
             foreach (string arg in args)
             {
                // The prefix match is case-sensitive and needs the leading backslash, so
@@ -33,10 +33,10 @@ namespace GeneXus.Programs {
                else
                {
                   // Arguments other than "\config:" ones keep their original order.
-                  es.Add(arg);
+                  otherArgs.Add(arg);
                }
             }
-            args = (string[])es.ToArray(typeof(string));
+            args = (string[])otherArgs.ToArray(typeof(string));
             new aprciniciartareas().execute();
             return 0;
          }
