@@ -795,8 +795,8 @@ namespace GeneXus.Programs {
       /// Which columns travel with a null flag: Objeto, Modo, MenuLink and PadreId. The select and
       /// the insert take TareaId first, the update last, as its key.
       /// </summary>
-      static readonly bool[] IdFirst = {false, false, false, true, true, false, true, false, true};
-      static readonly bool[] IdLast = {false, false, true, true, false, true, false, true, false};
+      static readonly bool[] NullableIdFirst = {false, false, false, true, true, false, true, false, true};
+      static readonly bool[] NullableIdLast = {false, false, true, true, false, true, false, true, false};
       const string Select = "SELECT TareaId, TareaNombre, TareaDescripcion, TareaObjeto, TareaModo, TareaMenu, TareaMenuLink, TareaPosicion, TareaPadreId FROM Tareas WHERE TareaId = $1";
       const string Update = "UPDATE Tareas SET TareaNombre = $1, TareaDescripcion = $2, TareaObjeto = $3, TareaModo = $4, TareaMenu = $5, TareaMenuLink = $6, TareaPosicion = $7, TareaPadreId = $8 WHERE TareaId = $9";
       const string Insert = "INSERT INTO Tareas (TareaId, TareaNombre, TareaDescripcion, TareaObjeto, TareaModo, TareaMenu, TareaMenuLink, TareaPosicion, TareaPadreId) VALUES ($1, $2, $3, $4, $5, $6, $7, $8, $9)";
@@ -806,9 +806,9 @@ namespace GeneXus.Programs {
          Cursor[] cursors = new Cursor[3 * TareaIds.Length];
          for ( int i = 0 ; i < TareaIds.Length ; i++ )
          {
-            cursors[3 * i] = new Cursor(Select, IdFirst, TareaIds[i]);
-            cursors[3 * i + 1] = new Cursor(Update, IdLast);
-            cursors[3 * i + 2] = new Cursor(Insert, IdFirst);
+            cursors[3 * i] = new Cursor(Select, NullableIdFirst, TareaIds[i]);
+            cursors[3 * i + 1] = new Cursor(Update, NullableIdLast);
+            cursors[3 * i + 2] = new Cursor(Insert, NullableIdFirst);
          }
          return cursors;
       }
